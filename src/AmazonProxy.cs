@@ -798,4 +798,701 @@ namespace Amazon {
         /// </summary>
         public ThirdPartyProductDetails[] ThirdPartyProductDetails;
     }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class TextStreamRequest {
+        
+        public string textStream;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class PowerRequest {
+        
+        public string power;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class BrowseNodeRequest {
+        
+        public string browse_node;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class AuthorRequest {
+        
+        public string author;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ArtistRequest {
+        
+        public string artist;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ActorRequest {
+        
+        public string actor;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ManufacturerRequest {
+        
+        public string manufacturer;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class DirectorRequest {
+        
+        public string director;
+        
+        public string page;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class UpcRequest {
+        
+        public string upc;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SkuRequest {
+        
+        public string sku;
+        
+        public string mode;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string sort;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class AsinRequest {
+        
+        public string asin;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SimilarityRequest {
+        
+        public string asin;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class BlendedRequest {
+        
+        public string blended;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ExchangeRequest {
+        
+        public string exchange_id;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ListManiaRequest {
+        
+        public string lm_id;
+        
+        public string page;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class WishlistRequest {
+        
+        public string wishlist_id;
+        
+        public string page;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SellerProfileRequest {
+        
+        public string seller_id;
+        
+        public string page;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SellerRequest {
+        
+        public string seller_id;
+        
+        public string page;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class MarketplaceRequest {
+        
+        public string keyword;
+        
+        public string page;
+        
+        public string tag;
+        
+        public string type;
+        
+        public string devtag;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class GetShoppingCartRequest {
+        
+        public string tag;
+        
+        public string devtag;
+        
+        public string CartId;
+        
+        public string HMAC;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ClearShoppingCartRequest {
+        
+        public string tag;
+        
+        public string devtag;
+        
+        public string CartId;
+        
+        public string HMAC;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class AddShoppingCartItemsRequest {
+        
+        public string tag;
+        
+        public string devtag;
+        
+        public string CartId;
+        
+        public string HMAC;
+        
+        public AddItem[] Items;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class RemoveShoppingCartItemsRequest {
+        
+        public string tag;
+        
+        public string devtag;
+        
+        public string CartId;
+        
+        public string HMAC;
+        
+        public string[] Items;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ModifyShoppingCartItemsRequest {
+        
+        public string tag;
+        
+        public string devtag;
+        
+        public string CartId;
+        
+        public string HMAC;
+        
+        public ItemQuantity[] Items;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class GetTransactionDetailsRequest {
+        
+        public string tag;
+        
+        public string devtag;
+        
+        public string[] OrderIds;
+        
+        public string locale;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class AddItem {
+        
+        public string Asin;
+        
+        public string Quantity;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ItemQuantity {
+        
+        public string ItemId;
+        
+        public string Quantity;
+    }
+    
+    /// <summary>
+    /// The service hands out CartId and HMAC together when it opens a cart, and every later cart
+    /// request must send both back unchanged.
+    /// </summary>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ShoppingCart {
+        
+        public string CartId;
+        
+        public string HMAC;
+        
+        public Item[] Items;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class Item {
+        
+        public string ItemId;
+        
+        public string ProductName;
+        
+        public string Catalog;
+        
+        public string Asin;
+        
+        public string Quantity;
+        
+        public string ListPrice;
+        
+        public string OurPrice;
+    }
+    
+    /// <summary>
+    /// Mode names the catalog whose matches ProductInfo holds.
+    /// </summary>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ProductLine {
+        
+        public string Mode;
+        
+        public ProductInfo ProductInfo;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class BrowseNode {
+        
+        public string BrowseId;
+        
+        public string BrowseName;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class Track {
+        
+        public string TrackName;
+        
+        public string ByArtist;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class Reviews {
+        
+        public string AvgCustomerRating;
+        
+        public string TotalCustomerReviews;
+        
+        public CustomerReview[] CustomerReviews;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class CustomerReview {
+        
+        public string Rating;
+        
+        public string Summary;
+        
+        public string Comment;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class FeaturedProduct {
+        
+        public string Asin;
+        
+        public string Comment;
+        
+        public string CommentAuthor;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class Variation {
+        
+        public string Asin;
+        
+        public string ClothingSize;
+        
+        public string ClothingColor;
+        
+        public string Price;
+        
+        public string SalePrice;
+        
+        public string Availability;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ThirdPartyProductDetails {
+        
+        public string SellerId;
+        
+        public string SellerNickname;
+        
+        public string ExchangeId;
+        
+        public string OfferingPrice;
+        
+        public string Condition;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ListingProductDetails {
+        
+        public string ExchangeId;
+        
+        public string ExchangeTitle;
+        
+        public string ExchangePrice;
+        
+        public string ExchangeAsin;
+        
+        public string ExchangeSellerId;
+        
+        public string ExchangeSellerNickname;
+        
+        public string ExchangeCondition;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SellerProfile {
+        
+        public SellerProfileDetails[] SellerProfileDetails;
+    }
+    
+    /// <summary>
+    /// StoreId is the seller's id: the value that SellerProfileRequest.seller_id,
+    /// SellerRequest.seller_id and ThirdPartyProductDetails.SellerId name.
+    /// </summary>
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SellerProfileDetails {
+        
+        public string SellerNickname;
+        
+        public string OverallFeedbackRating;
+        
+        public string NumberOfFeedback;
+        
+        public string StoreId;
+        
+        public string StoreName;
+        
+        public Feedback[] SellerFeedback;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class Feedback {
+        
+        public string FeedbackRating;
+        
+        public string FeedbackComments;
+        
+        public string FeedbackDate;
+        
+        public string FeedbackRater;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SellerSearch {
+        
+        public string SellerSearchTotalResults;
+        
+        public SellerSearchDetails[] SellerSearchDetails;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class SellerSearchDetails {
+        
+        public string SellerNickname;
+        
+        public string StoreId;
+        
+        public string StoreName;
+        
+        public string NumberOfOpenListings;
+        
+        public ThirdPartyProductInfo ThirdPartyProductInfo;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class MarketplaceSearch {
+        
+        public MarketplaceSearchDetails[] MarketplaceSearchDetails;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class MarketplaceSearchDetails {
+        
+        public string NumberOfOpenListings;
+        
+        public ThirdPartyProductInfo ThirdPartyProductInfo;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class GetTransactionDetailsResponse {
+        
+        public ShortSummary[] ShortSummaries;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class ShortSummary {
+        
+        public string OrderId;
+        
+        public string SellerId;
+        
+        public string TransactionDate;
+        
+        public string Total;
+        
+        public string Subtotal;
+        
+        public string Shipping;
+        
+        public string Tax;
+        
+        public Package[] Packages;
+        
+        public OrderItem[] OrderItems;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class OrderItem {
+        
+        public string ItemNumber;
+        
+        public string Asin;
+        
+        public string Quantity;
+        
+        public string UnitPrice;
+        
+        public string Price;
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://soap.amazon.com")]
+    public class Package {
+        
+        public string TrackingNumber;
+        
+        public string CarrierName;
+    }
 }
