@@ -87,6 +87,7 @@ namespace Stubs {
                     writer.WriteStartElement("soap", "Fault", Soap);
                     writer.WriteElementString("faultcode", "soap:Server");
                     writer.WriteElementString("faultstring", fault.Message);
+                    writer.WriteElementString("detail", "");
                     writer.WriteEndElement();
                 });
             }
