@@ -162,7 +162,7 @@ namespace Stubs {
             return Info(this.catalog.Products.Where(match));
         }
         
-        IEnumerable<Tuple<Details, ThirdPartyProductDetails>> Offers(IEnumerable<Details> products) {
+        static IEnumerable<Tuple<Details, ThirdPartyProductDetails>> Offers(IEnumerable<Details> products) {
             return products.Where(product => product.ThirdPartyProductInfo?.ThirdPartyProductDetails != null)
                 .SelectMany(product => product.ThirdPartyProductInfo.ThirdPartyProductDetails.Select(offer => Tuple.Create(product, offer)));
         }
@@ -246,7 +246,7 @@ namespace Stubs {
         
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public ListingProductDetails ExchangeSearchRequest(ExchangeRequest ExchangeSearchRequest) {
-            var listing = this.Offers(this.catalog.Products).FirstOrDefault(pair => pair.Item2.ExchangeId == ExchangeSearchRequest.exchange_id)
+            var listing = Offers(this.catalog.Products).FirstOrDefault(pair => pair.Item2.ExchangeId == ExchangeSearchRequest.exchange_id)
                 ?? throw new ArgumentException("Unknown exchange " + ExchangeSearchRequest.exchange_id);
             var offer = listing.Item2;
             return new ListingProductDetails {
@@ -278,7 +278,7 @@ namespace Stubs {
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public SellerSearch SellerSearchRequest(SellerRequest SellerSearchRequest) {
             var seller = this.Seller(SellerSearchRequest.seller_id);
-            var offers = this.Offers(this.catalog.Products).Select(pair => pair.Item2).Where(offer => offer.SellerId == seller.StoreId).ToArray();
+            var offers = Offers(this.catalog.Products).Select(pair => pair.Item2).Where(offer => offer.SellerId == seller.StoreId).ToArray();
             string count = offers.Length.ToString();
             return new SellerSearch {
                 SellerSearchTotalResults = count,
@@ -297,7 +297,7 @@ namespace Stubs {
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public MarketplaceSearch MarketplaceSearchRequest(MarketplaceRequest MarketplaceSearchRequest) {
             var matches = this.catalog.Products.Where(product => Keyword(product, MarketplaceSearchRequest.keyword));
-            var offers = this.Offers(matches).Select(pair => pair.Item2).ToArray();
+            var offers = Offers(matches).Select(pair => pair.Item2).ToArray();
             return new MarketplaceSearch {
                 MarketplaceSearchDetails = new[] {
                     new MarketplaceSearchDetails {
