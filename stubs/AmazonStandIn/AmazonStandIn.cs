@@ -58,15 +58,12 @@ namespace Stubs {
             listener.Prefixes.Add(prefix);
             listener.Start();
             var thread = new Thread(() => {
-                while (true) {
-                    HttpListenerContext context;
+                while (listener.IsListening) {
                     try {
-                        context = listener.GetContext();
+                        service.Answer(listener.GetContext());
                     }
                     catch (Exception) {
-                        return;
                     }
-                    service.Answer(context);
                 }
             });
             thread.IsBackground = true;
